@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace GymSystem
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// Runs the login. On a good login it opens the form that the user's rights allow: given an
@@ -26,19 +26,27 @@ namespace GymSystem
 
             if (args.Length > 0 && login.BForooshgahManage)
             {
-                int code = Convert.ToInt32(args[0]);
-                FrmEditKala edit = new FrmEditKala();
-                edit.code = code;
-                TblForooshgah kala = edit.database.TblForooshgahs.Where(k => k.ID == code).SingleOrDefault();
-                edit.TxtName.Text = kala.KalaName;
-                edit.TxtPrice.Text = kala.Price;
-                edit.TxtTedad.Text = kala.Mojudi;
-                Application.Run(edit);
+                Application.Run(EditKala(Convert.ToInt32(args[0])));
             }
             else if (login.BAdminManagement)
             {
                 Application.Run(new FrmAdmin());
             }
+        }
+
+        /// <summary>
+        /// FrmEditKala for the item with ID code, filled from its stored row through the form's own
+        /// database.
+        /// </summary>
+        public static FrmEditKala EditKala(int code)
+        {
+            FrmEditKala edit = new FrmEditKala();
+            edit.code = code;
+            TblForooshgah kala = edit.database.TblForooshgahs.Where(k => k.ID == code).SingleOrDefault();
+            edit.TxtName.Text = kala.KalaName;
+            edit.TxtPrice.Text = kala.Price;
+            edit.TxtTedad.Text = kala.Mojudi;
+            return edit;
         }
 
         /// <summary>
