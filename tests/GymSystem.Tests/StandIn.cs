@@ -28,12 +28,12 @@ namespace GymSystem.Tests
         public const int Port = 14330;
 
         private readonly string serverName = Application.StartupPath + @"\ServerName.bas";
+        private readonly string database = Path.Combine(Path.GetTempPath(), "DbGym-" + Guid.NewGuid().ToString("N") + ".mdf");
 
         public StandIn()
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             Environment.SetEnvironmentVariable("NTLM_USER_FILE", Path.Combine(bin, "ntlm.users"));
-            string database = Path.Combine(Path.GetTempPath(), "DbGym-" + Guid.NewGuid().ToString("N") + ".mdf");
             Process sqlite = Process.Start(new ProcessStartInfo("sqlite3", "\"" + database + "\" \".read '" + Path.Combine(bin, "DbGym.sql") + "'\"") { UseShellExecute = false });
             sqlite.WaitForExit();
             Assert.Equal(0, sqlite.ExitCode);
@@ -98,6 +98,7 @@ namespace GymSystem.Tests
         public void Dispose()
         {
             File.Delete(serverName);
+            File.Delete(database);
         }
     }
 
