@@ -70,10 +70,9 @@ namespace GymSystem.Tests
         /// <summary>Back to the seeded database: the one user with every right, no shop item.</summary>
         public void Reset()
         {
-            using (SqlConnection connection = new SqlConnection("Server = localhost," + Port + " ; DataBase = DbGym ; Integrated Security = True"))
+            using (DbGymEntities2 database = new DbGymEntities2())
             {
-                connection.Open();
-                new SqlCommand("DELETE FROM TblLogin WHERE ID <> 1; DELETE FROM TblForooshgah", connection).ExecuteNonQuery();
+                database.Database.ExecuteSqlCommand("DELETE FROM TblLogin WHERE ID <> 1; DELETE FROM TblForooshgah");
             }
         }
 
