@@ -21,5 +21,6 @@ CREATE TABLE TblForooshgah (
     Price nvarchar(50)
 );
 
+-- The one user, admin, with every right; its password, admin, is kept as Class1.HashPass makes it.
 INSERT INTO TblLogin (UserName, UserPass, SabteNam, ModiriatAza, Savabeq, ForooshgahManage, Foroosh, komod, AdminManagement, DoBackUp, DoRestore)
-VALUES ('admin', 'admin', 1, 1, 1, 1, 1, 1, 1, 1, 1);
+VALUES ('admin', '1nJ96WsAILhIcQLW6IzhBKXVSFCgWnYNBjNo6ZX1Qly2YX/v', 1, 1, 1, 1, 1, 1, 1, 1, 1);

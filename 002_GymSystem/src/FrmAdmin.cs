@@ -73,7 +73,7 @@ namespace GymSystem
                TblLogin User = new TblLogin();
 
                 User.UserName = TxtUserName.Text;
-                User.UserPass = TxtUserPass.Text;
+                User.UserPass = Class1.HashPass(TxtUserPass.Text);
                 User.AdminManagement = Convert.ToBoolean(ChbAdminManagement.Checked);
                 User.DoBackUp = Convert.ToBoolean(ChbBackUp.Checked);
                 User.DoRestore = Convert.ToBoolean(ChbRestore.Checked);

@@ -37,9 +37,9 @@ namespace GymSystem
 
         private void Checking()
         {
-            if (this.database.TblLogins.Where(users => users.UserName == this.txtUserName.Text && users.UserPass == this.txtUserPass.Text).Count() != 0)
+            TblLogin login = this.database.TblLogins.Where(users => users.UserName == this.txtUserName.Text).AsEnumerable().Where(users => Class1.CheckPass(this.txtUserPass.Text, users.UserPass)).SingleOrDefault();
+            if (login != null)
             {
-                TblLogin login = this.database.TblLogins.Where(users => users.UserName == this.txtUserName.Text && users.UserPass == this.txtUserPass.Text).SingleOrDefault();
                 this.BlResult = true;
                 this.BackgroundImage = this.PicTrue.Image;
 
@@ -122,17 +122,19 @@ namespace GymSystem
                 myconnection.Close();
 
             }
-            catch
+            catch (SqlException ex) when (ex.Number == 4060)
             {
-                myconnection = new SqlConnection("Server = " + servername + " ; DataBase = master ; Integrated Security = True");
-                myconnection.Open();
-                string str = @"use master;EXECUTE sp_attach_db @dbname = N'DbGym' ,  @filename1 = @file1,@filename2 = @file2";
-                SqlCommand myCommand = new SqlCommand(str, myconnection);
-                myCommand.Parameters.AddWithValue("@file1", Environment.CurrentDirectory + @"\DbGym.mdf");
-                myCommand.Parameters.AddWithValue("@file2", Environment.CurrentDirectory + @"\DbGym_log.ldf");
-                myCommand.CommandTimeout = 100;
-                myCommand.ExecuteNonQuery();
-                myconnection.Close();
+                using (myconnection = new SqlConnection("Server = " + servername + " ; DataBase = master ; Integrated Security = True"))
+                {
+                    myconnection.Open();
+                    string str = @"use master;EXECUTE sp_attach_db @dbname = N'DbGym' ,  @filename1 = @file1,@filename2 = @file2";
+                    SqlCommand myCommand = new SqlCommand(str, myconnection);
+                    myCommand.Parameters.AddWithValue("@file1", Application.StartupPath + @"\DbGym.mdf");
+                    myCommand.Parameters.AddWithValue("@file2", Application.StartupPath + @"\DbGym_log.ldf");
+                    myCommand.CommandTimeout = 100;
+                    myCommand.ExecuteNonQuery();
+                    myconnection.Close();
+                }
                 Application.Restart();
             }
 

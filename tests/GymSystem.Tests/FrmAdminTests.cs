@@ -60,7 +60,11 @@ namespace GymSystem.Tests
                 Assert.Contains("sara", Listed(admin));
             }
             TblLogin sara = StandIn.Stored<TblLogin>().Single(user => user.UserName == "sara");
-            Assert.Equal("pw", sara.UserPass);
+            Assert.NotEqual("pw", sara.UserPass);
+            using (FrmLogin login = LoginTests.Type("sara", "pw"))
+            {
+                Assert.True(login.BForoosh && login.Bkomod && !login.BAdminManagement);
+            }
             Assert.True(sara.Foroosh && sara.komod);
             Assert.False(sara.SabteNam || sara.ModiriatAza || sara.Savabeq || sara.ForooshgahManage || sara.AdminManagement || sara.DoBackUp || sara.DoRestore);
         }

@@ -11,7 +11,7 @@ namespace GymSystem.Tests
             standIn.Reset();
         }
 
-        private static FrmLogin Type(string name, string password)
+        internal static FrmLogin Type(string name, string password)
         {
             FrmLogin login = new FrmLogin();
             login.Show();
@@ -23,7 +23,7 @@ namespace GymSystem.Tests
         [Fact]
         public void TheStoredNameAndPasswordLoadTheUsersRightsAndUnlock()
         {
-            StandIn.Add(new TblLogin { UserName = "clerk", UserPass = "pw", ForooshgahManage = true, Foroosh = true, DoRestore = true });
+            StandIn.Add(new TblLogin { UserName = "clerk", UserPass = Class1.HashPass("pw"), ForooshgahManage = true, Foroosh = true, DoRestore = true });
             using (FrmLogin login = Type("clerk", "pw"))
             {
                 Assert.Same(User.Find<PictureBox>(login, "PicTrue").Image, login.BackgroundImage);
