@@ -9,5 +9,5 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     nohup mono "$server/SqlServer.exe" >> "$server/SqlServer.log" 2>&1 &
     until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.2; done
 fi
-cd "$root/002_GymSystem/bin/Debug/net48"
+cd "$root/GymSystem/bin/Debug/net48"
 exec mono GymSystem.exe "$@"
