@@ -43,11 +43,11 @@ namespace GymSystem
 
         private void TxtPrice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Accepts ASCII digits 48-57, Persian digits 1776-1785 and backspace (8); any other
+            // Accepts ASCII digits, Persian digits (U+06F0 to U+06F9) and backspace; any other
             // key is replaced by '\0' so the box ignores it.
-            if (Convert.ToInt32(e.KeyChar) >= 48 && Convert.ToInt32(e.KeyChar) <= 57 ||
-                Convert.ToInt32(e.KeyChar) >= 1776 && Convert.ToInt32(e.KeyChar) <= 1785 ||
-                Convert.ToInt32(e.KeyChar) == 8)
+            if (e.KeyChar >= '0' && e.KeyChar <= '9' ||
+                e.KeyChar >= '\u06F0' && e.KeyChar <= '\u06F9' ||
+                e.KeyChar == (char)Keys.Back)
             {
             }
             else
@@ -59,9 +59,9 @@ namespace GymSystem
         private void TxtTedad_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Same digit and backspace rule as the price box.
-            if (Convert.ToInt32(e.KeyChar) >= 48 && Convert.ToInt32(e.KeyChar) <= 57 ||
-                Convert.ToInt32(e.KeyChar) >= 1776 && Convert.ToInt32(e.KeyChar) <= 1785 ||
-                Convert.ToInt32(e.KeyChar) == 8)
+            if (e.KeyChar >= '0' && e.KeyChar <= '9' ||
+                e.KeyChar >= '\u06F0' && e.KeyChar <= '\u06F9' ||
+                e.KeyChar == (char)Keys.Back)
             {
             }
             else

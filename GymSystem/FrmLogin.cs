@@ -62,14 +62,14 @@ namespace GymSystem
 
         private void txtUserName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Convert.ToInt32(e.KeyChar) == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (this.BlResult)
                 {
                     this.Close();
                 }
             }
-            else if (Convert.ToInt32(e.KeyChar) == 0x1b)
+            else if (e.KeyChar == (char)Keys.Escape)
             {
                 Application.Exit();
             }
@@ -82,14 +82,14 @@ namespace GymSystem
 
         private void txtUserPass_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Convert.ToInt32(e.KeyChar) == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (this.BlResult)
                 {
                     this.Close();
                 }
             }
-            else if (Convert.ToInt32(e.KeyChar) == 0x1b)
+            else if (e.KeyChar == (char)Keys.Escape)
             {
                 Application.Exit();
             }
