@@ -74,15 +74,15 @@ namespace GymSystem
 
                 User.UserName = TxtUserName.Text;
                 User.UserPass = Class1.HashPass(TxtUserPass.Text);
-                User.AdminManagement = Convert.ToBoolean(ChbAdminManagement.Checked);
-                User.DoBackUp = Convert.ToBoolean(ChbBackUp.Checked);
-                User.DoRestore = Convert.ToBoolean(ChbRestore.Checked);
-                User.Foroosh = Convert.ToBoolean(ChbForoosh.Checked);
-                User.ForooshgahManage = Convert.ToBoolean(ChbForooshgahManage.Checked);
-                User.komod = Convert.ToBoolean(ChbKomod.Checked);
-                User.ModiriatAza = Convert.ToBoolean(ChbModiriatAza.Checked);
-                User.SabteNam = Convert.ToBoolean(ChbSabteNam.Checked);
-                User.Savabeq = Convert.ToBoolean(ChbSavabeq.Checked);
+                User.AdminManagement = ChbAdminManagement.Checked;
+                User.DoBackUp = ChbBackUp.Checked;
+                User.DoRestore = ChbRestore.Checked;
+                User.Foroosh = ChbForoosh.Checked;
+                User.ForooshgahManage = ChbForooshgahManage.Checked;
+                User.komod = ChbKomod.Checked;
+                User.ModiriatAza = ChbModiriatAza.Checked;
+                User.SabteNam = ChbSabteNam.Checked;
+                User.Savabeq = ChbSavabeq.Checked;
                 database.TblLogins.Add(User);
                 database.SaveChanges();
 
@@ -210,7 +210,7 @@ namespace GymSystem
                 FrmMessage.ShowDialog();
                 if(FrmMessage.MResult)
                 {
-                    int code = Convert.ToInt32(GrdList.CurrentRow.Cells["ID"].Value.ToString());
+                    int code = Convert.ToInt32(GrdList.CurrentRow.Cells["ID"].Value);
                     TblLogin user = database.TblLogins.Where(users => users.ID == code).SingleOrDefault();
                     database.TblLogins.Remove(user);
                     database.SaveChanges();
